@@ -118,7 +118,7 @@ namespace seed16
             }
 
             // Record length derived from the number of samples
-            this.tr = (this.Acc.Count + 1) * this.dt;
+            this.tr = this.Acc.Count * this.dt;
 
             // Close file
             fs.Close();

@@ -141,8 +141,8 @@ namespace seed16
                 }
                 if (line == "</Input>")
                 {
-                    flg_InputOK = false;
-                    continue;
+                    sr.Close();
+                    return _errs;
                 }
                 if (!flg_InputOK) continue;
                 s = line.Split(new char[] { ',' });
@@ -254,7 +254,7 @@ namespace seed16
                             {
                                 if (i <= 0) flg_EndTime = 0;
                                 else if (i > 2) flg_EndTime = 2;
-                                else flg_EndTime = 1;
+                                else flg_EndTime = i;
                             }
                             else IsFalseSetting = true;
                         }

@@ -237,7 +237,7 @@ namespace seed16
             else
             {
                 double pright, pleft;
-                pright = Math.Pow(_RL_0 / 1.6e-06, 0.222222) + 14.0;
+                pright = Math.Pow(rl / 1.6e-06, 0.222222) + 14.0;
                 pleft = 14.0d;
 
                 for (int i = 0; i < 14; i++)

@@ -135,7 +135,14 @@ namespace seed16
 
         private void tsmiManual_Click(object sender, EventArgs e)
         {
-            Process.Start("SMGD_manual.pdf");
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "SMGD_manual.pdf");  //Monoでは関連付けで開けない
+            }
+            else
+            {
+                Process.Start("SMGD_manual.pdf");
+            }
             return;
         }
 
@@ -872,6 +879,7 @@ namespace seed16
             frmOption frm = new frmOption();
             frm.SetParams(project);
             frm.ShowDialog();
+            UpdateDispAfterChangingSeismicSettings();
         }
 
         private void dgvLL_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
