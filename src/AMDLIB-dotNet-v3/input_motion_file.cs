@@ -36,8 +36,8 @@ namespace seed16
             this.Title = "";
             this.Acc = new List<double>();
 
-            // Check if the file path points to an existing file
-            if (!File.Exists(filePath))
+            // Check if a rooted file path points to an existing file
+            if (Path.IsPathRooted(filePath) && !File.Exists(filePath))
                 return;
 
             // Check if the file is located in the "input_motion" sub-directory of the current executing directory
@@ -55,6 +55,7 @@ namespace seed16
             {
                 if (File.Exists(currentDirectory + @"\input_motion\" + filePath) == false)
                     return;
+                filePath = currentDirectory + @"\input_motion\" + filePath;
             }
 
             // Check if the file is a text file

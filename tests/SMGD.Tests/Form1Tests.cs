@@ -92,6 +92,7 @@ namespace seed16.Tests
             Get<TextBox>(form, "txbR").Text = "0.5,0,0.2";
             DataGridView ll = Get<DataGridView>(form, "dgvLL");
             ll.Rows.Add(true, 19, 4, 0.001, 0.002, 0.35, 20, "砂質土", "細粒土", 8);
+            ll.Rows.Add(true, 19, 6, 0.001, 0.002, 0.35, 20, null, null, 8); //選ばれていないサクションと透水係数
 
             Click(form, "tsmiSave_Click");
 
@@ -103,7 +104,8 @@ namespace seed16.Tests
             Assert.False(proj.BCSurface);
             Assert.Equal(2.5, proj.WL_Depth_Ini);
             Assert.Equal(new[] { 0, 0.2, 0.5 }, proj.R_ori);
-            Assert.Equal(new[] { 4.0, 10.0 }, proj.LLMater.Select(m => m.EndDepth)); //深度順
+            Assert.Equal(new[] { 4.0, 6.0, 10.0 }, proj.LLMater.Select(m => m.EndDepth)); //深度順
+            Assert.Equal(1, proj.LLMater[1].TypeofSaction);
             Assert.Equal(0.002, proj.LLMater[0].kv);
             Assert.Equal(1, proj.LLMater[0].TypeofKr);
             Assert.Equal("保存テスト-ChangeAccRatio.csv", proj.FN_ChangeAccRatio);
@@ -119,12 +121,15 @@ namespace seed16.Tests
             Get<TextBox>(form, "txbRb").Text = "0.1";
             Get<DataGridView>(form, "dgvLL").Rows[0].Cells[6].Value = "120";
             Get<TextBox>(form, "txbRecordingTime").Text = "200, 100";
+            Get<DataGridView>(form, "dgvLL").Rows.Add(true, 19); //追加して空のままの行
 
             Assert.False(form.Check(out msg));
             Assert.Contains("初期地下水位深度には数字を入力してください。", msg);
             Assert.Contains("半径bは半径aよりも大きな値を入力してください。", msg);
             Assert.Contains("周辺地盤1行目のFCには0～100の数字を入力してください。", msg);
             Assert.Contains("左側の数字よりも大きな数字", msg);
+            Assert.Contains("周辺地盤2行目の深度には数字を入力してください。", msg);
+            Assert.Contains("周辺地盤2行目の分割数には数字を入力してください。", msg);
         }
 
         [Fact]
@@ -196,6 +201,8 @@ namespace seed16.Tests
         {
             string path = Path.Combine(Dir, "simple.vgd");
             Form1 form = NewForm1();
+            WithDialog<Form>(() => Click(form, "btnExecute_Click"), dialog => dialog.Close()); //保存先を選ばずに閉じると何もしない
+            Assert.Equal("", Get<string>(form, "_projectPath"));
             Set(form, "_projectPath", path);
 
             Click(form, "btnExecute_Click");

@@ -24,6 +24,26 @@ namespace seed16.Tests
             Assert.Equal(0.2, mfi.tr, 10);
         }
 
+        [Fact]
+        public void ReadsARelativeNameFromTheInputMotionFolder()
+        {
+            string cd = Directory.GetCurrentDirectory();
+            Directory.CreateDirectory(Path.Combine(Dir, "input_motion"));
+            WriteMotion(Path.Combine("input_motion", "only.txt"), "only here", 1, 2, 3, 4, 5, 6, 7, 8, 9, 10);
+            Directory.SetCurrentDirectory(Dir);
+            try
+            {
+                var mfi = new InputMotionFileInfo("only.txt");
+
+                Assert.True(mfi.Enabled);
+                Assert.Equal("only here", mfi.Title);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cd);
+            }
+        }
+
         [Theory]
         [InlineData("binary\n0.01\n1\n1\n2\n3\n4\n5\n6\n7\n8\n9\n\0")]
         [InlineData("bad dt\nx\n1\n1\n2\n3\n4\n5\n6\n7\n8\n9\n10")]

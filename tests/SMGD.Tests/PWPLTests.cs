@@ -58,7 +58,7 @@ namespace seed16.Tests
             proj.SaveProject(path);
 
             var read = new PWPL();
-            read.LoadInput(path);
+            Assert.DoesNotContain(read.LoadInput(path), e => e.StartsWith("Representative")); //False も有効な設定
 
             Assert.Equal("往復", read.Title);
             Assert.Equal(2, read.flg_EndTime);

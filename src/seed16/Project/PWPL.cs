@@ -413,33 +413,33 @@ namespace seed16
                                 if (s.Length > 1 && bool.TryParse(s[1], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.Center;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 1) IsFalseSetting = true;
                                 if (s.Length > 2 && bool.TryParse(s[2], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.GravelEnd;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 2) IsFalseSetting = true;
                                 if (s.Length > 3 && bool.TryParse(s[3], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.LiqCenter;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 3) IsFalseSetting = true;
                                 if (s.Length > 4 && bool.TryParse(s[4], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.LiqEnd;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 4) IsFalseSetting = true;
                                 if (s.Length > 5 && bool.TryParse(s[5], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.GravelAve;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 5) IsFalseSetting = true;
                                 if (s.Length > 6 && bool.TryParse(s[6], out b))
                                 {
                                     if (b) R_Represent |= eR_Represent.LiqAve;
-                                    else IsFalseSetting = true;
                                 }
+                                else if (s.Length > 6) IsFalseSetting = true;
                             }
                         }
                     }

@@ -425,24 +425,24 @@ namespace seed16
                     System.Globalization.CultureInfo.InvariantCulture));
                 mat.RL0 = double.Parse(dgvLL.Rows[i].Cells[5].Value.ToString());
                 mat.FC = double.Parse(dgvLL.Rows[i].Cells[6].Value.ToString());
-                if (dgvLL.Rows[i].Cells[7].Value.ToString() == "礫質土")
+                if (dgvLL.Rows[i].Cells[7].Value?.ToString() == "礫質土")
                 {
                     mat.TypeofSaction = 0;
                 }
-                else if (dgvLL.Rows[i].Cells[7].Value.ToString() == "砂質土")
+                else if (dgvLL.Rows[i].Cells[7].Value?.ToString() == "砂質土")
                 {
                     mat.TypeofSaction = 1;
                 }
-                else if (dgvLL.Rows[i].Cells[7].Value.ToString() == "細粒土")
+                else if (dgvLL.Rows[i].Cells[7].Value?.ToString() == "細粒土")
                 {
                     mat.TypeofSaction = 2;
                 }
 
-                if (dgvLL.Rows[i].Cells[8].Value.ToString() == "礫・砂質土")
+                if (dgvLL.Rows[i].Cells[8].Value?.ToString() == "礫・砂質土")
                 {
                     mat.TypeofKr = 0;
                 }
-                else if (dgvLL.Rows[i].Cells[8].Value.ToString() == "細粒土")
+                else if (dgvLL.Rows[i].Cells[8].Value?.ToString() == "細粒土")
                 {
                     mat.TypeofKr = 1;
                 }
@@ -606,7 +606,7 @@ namespace seed16
             for (int i = 0; i < this.dgvLL.Rows.Count - 1; i++)
             {
                 int len = errormessage.Length;
-                if (!decimal.TryParse(dgvLL.Rows[i].Cells[1].Value.ToString(), out decmltemp))
+                if (!decimal.TryParse(dgvLL.Rows[i].Cells[1].Value?.ToString(), out decmltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目の単重には数字を入力してください。";
                 }
@@ -615,7 +615,7 @@ namespace seed16
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目の単重には9.9より大きな数字を入力してください。";
                 }
 
-                if (!decimal.TryParse(dgvLL.Rows[i].Cells[2].Value.ToString(), out decmltemp))
+                if (!decimal.TryParse(dgvLL.Rows[i].Cells[2].Value?.ToString(), out decmltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目の深度には数字を入力してください。";
                 }
@@ -624,7 +624,7 @@ namespace seed16
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目の深度には正の数字を入力してください。";
                 }
 
-                if (!decimal.TryParse(dgvLL.Rows[i].Cells[3].Value.ToString(), System.Globalization.NumberStyles.Any,
+                if (!decimal.TryParse(dgvLL.Rows[i].Cells[3].Value?.ToString(), System.Globalization.NumberStyles.Any,
                         System.Globalization.CultureInfo.InvariantCulture, out decmltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のkhには数字を入力してください。";
@@ -634,7 +634,7 @@ namespace seed16
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のkhには正の数字を入力してください。";
                 }
 
-                if (!decimal.TryParse(dgvLL.Rows[i].Cells[4].Value.ToString(), System.Globalization.NumberStyles.Any,
+                if (!decimal.TryParse(dgvLL.Rows[i].Cells[4].Value?.ToString(), System.Globalization.NumberStyles.Any,
                         System.Globalization.CultureInfo.InvariantCulture, out decmltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のkvには数字を入力してください。";
@@ -644,7 +644,7 @@ namespace seed16
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のkvには正の数字を入力してください。";
                 }
 
-                if (!double.TryParse(dgvLL.Rows[i].Cells[5].Value.ToString(), out dbltemp))
+                if (!double.TryParse(dgvLL.Rows[i].Cells[5].Value?.ToString(), out dbltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のRLには数字を入力してください。";
                 }
@@ -653,7 +653,7 @@ namespace seed16
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のRLには正の数字を入力してください。";
                 }
 
-                if (!double.TryParse(dgvLL.Rows[i].Cells[6].Value.ToString(), out dbltemp))
+                if (!double.TryParse(dgvLL.Rows[i].Cells[6].Value?.ToString(), out dbltemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目のFCには数字を入力してください。";
                 }
@@ -665,7 +665,7 @@ namespace seed16
                     }
                 }
 
-                if (!int.TryParse(dgvLL.Rows[i].Cells[9].Value.ToString(), out inttemp))
+                if (!int.TryParse(dgvLL.Rows[i].Cells[9].Value?.ToString(), out inttemp))
                 {
                     errormessage += "周辺地盤" + (i + 1).ToString() + "行目の分割数には数字を入力してください。";
                 }
@@ -770,6 +770,10 @@ namespace seed16
                             _projectPath = sfd.FileName;
                         }
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
 
                 _projectFileName = System.IO.Path.GetFileName(_projectPath);
@@ -806,6 +810,10 @@ namespace seed16
                         {
                             _projectPath = sfd.FileName;
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
@@ -844,6 +852,10 @@ namespace seed16
                         {
                             _projectPath = sfd.FileName;
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
