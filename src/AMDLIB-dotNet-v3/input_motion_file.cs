@@ -53,9 +53,9 @@ namespace seed16
             }
             else
             {
-                if (File.Exists(currentDirectory + @"\input_motion\" + filePath) == false)
-                    return;
                 filePath = currentDirectory + @"\input_motion\" + filePath;
+                if (File.Exists(filePath) == false)
+                    return;
             }
 
             // Check if the file is a text file
