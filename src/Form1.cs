@@ -178,9 +178,9 @@ namespace seed16
             txbTitle.Text = project.Title;
 
             cmbInputMotion.Items.Clear();
-            foreach (InputMotionFileInfo ss in project.InputMotionFiles)
+            foreach (InputMotionFileInfo mfi in project.InputMotionFiles)
             {
-                cmbInputMotion.Items.Add(ss.FileName + " " + ss.Title);
+                cmbInputMotion.Items.Add(mfi.FileName + " " + mfi.Title);
             }
             if (cmbInputMotion.Items.Count > project.InputMotionFileIndex)
             {
@@ -307,9 +307,9 @@ namespace seed16
         public void UpdateDispAfterChangingSeismicSettings()
         {
             cmbInputMotion.Items.Clear();
-            foreach (InputMotionFileInfo ss in project.InputMotionFiles)
+            foreach (InputMotionFileInfo mfi in project.InputMotionFiles)
             {
-                cmbInputMotion.Items.Add(ss.FileName + " " + ss.Title);
+                cmbInputMotion.Items.Add(mfi.FileName + " " + mfi.Title);
             }
             if (cmbInputMotion.Items.Count > project.InputMotionFileIndex)
             {

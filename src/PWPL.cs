@@ -86,10 +86,10 @@ namespace seed16
 
         public void AddInputMotionFile(string path)
         {
-            InputMotionFileInfo la = new InputMotionFileInfo(path);
-            if (la.Enabled)
+            InputMotionFileInfo mfi = new InputMotionFileInfo(path);
+            if (mfi.Enabled)
             {
-                InputMotionFiles.Add(la);
+                InputMotionFiles.Add(mfi);
             }
         }
 

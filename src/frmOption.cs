@@ -22,9 +22,9 @@ namespace seed16
 
             //地震動
             cmbInputMotion.Items.Clear();
-            foreach (InputMotionFileInfo ss in project.InputMotionFiles)
+            foreach (InputMotionFileInfo mfi in project.InputMotionFiles)
             {
-                cmbInputMotion.Items.Add(ss.FileName + " " + ss.Title);
+                cmbInputMotion.Items.Add(mfi.FileName + " " + mfi.Title);
             }
             if (cmbInputMotion.Items.Count > project.InputMotionFileIndex)
             {
