@@ -242,26 +242,26 @@ namespace seed16
 
                 for (int i = 0; i < 14; i++)
                 {
-                    double passed = (pright + pleft) * 0.5;
+                    double pmid = (pright + pleft) * 0.5;
                     double y = 0.0;
-                    if (passed < 14.0)
-                    { y = 0.0882 * Math.Sqrt((0.85 * passed + 2.1) / 1.7); }
+                    if (pmid < 14.0)
+                    { y = 0.0882 * Math.Sqrt((0.85 * pmid + 2.1) / 1.7); }
                     else
                     {
-                        y = 0.0882 * Math.Sqrt((passed) / 1.7) + 1.6e-06 * Math.Pow((passed - 14.0), 4.5);
+                        y = 0.0882 * Math.Sqrt((pmid) / 1.7) + 1.6e-06 * Math.Pow((pmid - 14.0), 4.5);
                     }
 
                     if (y < rl)
                     {
-                        pleft = passed;
+                        pleft = pmid;
                     }
                     else if (y > rl)
                     {
-                        pright = passed;
+                        pright = pmid;
                     }
                     else
                     {
-                        px = passed;
+                        px = pmid;
                         break;
                     }
                 }
@@ -277,18 +277,18 @@ namespace seed16
 
         public double GetRL(double N1)
         {
-            double tmax = 0.0, sigmma_n;
-            sigmma_n = _c_FC * (N1 + 2.47) - 2.47;
+            double tmax = 0.0, px;
+            px = _c_FC * (N1 + 2.47) - 2.47;
 
-            if (sigmma_n < 14.0)
+            if (px < 14.0)
             {
-                tmax = 0.0882 * Math.Sqrt((0.85 * sigmma_n + 2.1) / 1.7);
+                tmax = 0.0882 * Math.Sqrt((0.85 * px + 2.1) / 1.7);
 
             }
             else
             {
-                tmax = 0.0882 * Math.Sqrt((sigmma_n) / 1.7)
-                    + 1.6e-06 * Math.Pow((sigmma_n - 14.0d), 4.5d);
+                tmax = 0.0882 * Math.Sqrt((px) / 1.7)
+                    + 1.6e-06 * Math.Pow((px - 14.0d), 4.5d);
             }
 
             return tmax;
