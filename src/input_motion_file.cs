@@ -63,39 +63,39 @@ namespace seed16
                 return;
 
             // Open the file for reading
-            var fs = new StreamReader(filePath, System.Text.Encoding.GetEncoding("shift_jis"));
+            var sr = new StreamReader(filePath, System.Text.Encoding.GetEncoding("shift_jis"));
 
             // Read title
-            this.Title = fs.ReadLine();
+            this.Title = sr.ReadLine();
 
             // Read dt
-            string currentLine = fs.ReadLine();
+            string currentLine = sr.ReadLine();
             double dt = 0;
             bool result = double.TryParse(currentLine, out dt);
             if (result == false)
             {
-                fs.Close();
+                sr.Close();
                 return;
             }
             if (dt <= 0)
             {
-                fs.Close();
+                sr.Close();
                 return;
             }
             this.dt = dt;
 
             // Read td
-            currentLine = fs.ReadLine();
+            currentLine = sr.ReadLine();
             double td = 0;
             result = double.TryParse(currentLine, out td);
             if (result == false)
             {
-                fs.Close();
+                sr.Close();
                 return;
             }
             if (td <= 0)
             {
-                fs.Close();
+                sr.Close();
                 return;
             }
             this.td = td;
@@ -105,7 +105,7 @@ namespace seed16
             // At least 10 successful entries are required
             this.Acc = new List<double>();
             currentLine = "";
-            while ((currentLine = fs.ReadLine()) != null)
+            while ((currentLine = sr.ReadLine()) != null)
             {
                 double inputMotion = 0;
                 result = double.TryParse(currentLine, out inputMotion);
@@ -114,7 +114,7 @@ namespace seed16
             }
             if (this.Acc.Count < 10)
             {
-                fs.Close();
+                sr.Close();
                 return;
             }
 
@@ -122,7 +122,7 @@ namespace seed16
             this.tr = this.Acc.Count * this.dt;
 
             // Close file
-            fs.Close();
+            sr.Close();
 
             // Find Min and Max
             this.AccMax = double.MinValue;
