@@ -39,8 +39,7 @@ namespace seed16
 
         private void tsmiNew_Click(object sender, EventArgs e)
         {
-            PWPL proj = new PWPL();
-            project = proj;
+            project = new PWPL();
             UpdateDisp();
         }
 

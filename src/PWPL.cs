@@ -886,8 +886,7 @@ namespace seed16
             pp.FileName = "calc_smgd";
             pp.Arguments = "\"" + project_path + "\" \"2\"";
             pp.WindowStyle = ProcessWindowStyle.Normal;
-            Process pr = System.Diagnostics.Process.Start(pp);
-            pr.WaitForExit();
+            Process.Start(pp).WaitForExit();
         }
         public void ExecuteChangeRadius(string project_path)
         {
@@ -895,8 +894,7 @@ namespace seed16
             pp.FileName = "calc_smgd";
             pp.Arguments = "\"" + project_path + "\" \"3\"";
             pp.WindowStyle = ProcessWindowStyle.Normal;
-            Process pr = System.Diagnostics.Process.Start(pp);
-            pr.WaitForExit();
+            Process.Start(pp).WaitForExit();
         }
     }
 }
