@@ -323,7 +323,7 @@ namespace seed16
                     {
                         if (s.Length >= 10)
                         {
-                            if (bool.TryParse(s[1], out bool bl)) GDMater.Liquefaction = bl; else IsFalseSetting = true;
+                            if (bool.TryParse(s[1], out b)) GDMater.Liquefaction = b; else IsFalseSetting = true;
                             if (double.TryParse(s[2], out d)) GDMater.gamma_sat = d; else IsFalseSetting = true;
                             if (double.TryParse(s[3], out d)) GDHeight = d; else IsFalseSetting = true;
                             if (double.TryParse(s[4], out d)) GDMater.kh = d; else IsFalseSetting = true;
