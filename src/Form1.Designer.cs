@@ -542,7 +542,7 @@ namespace seed16
             // tsmiClose
             // 
             this.tsmiClose.Name = "tsmiClose";
-            this.tsmiClose.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
+            this.tsmiClose.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W)));
             this.tsmiClose.Size = new System.Drawing.Size(213, 22);
             this.tsmiClose.Text = "閉じる";
             this.tsmiClose.Click += new System.EventHandler(this.tsmiClose_Click);

@@ -689,15 +689,18 @@ namespace seed16
             }
             else if (valid_num > 1)
             {
-                for (int i = 0; i < flg_valid.Length - 1; i++)  //i,i+1行の比較なのでflg_valid.Lengthまで行うとエラー
+                for (int i = 0; i < flg_valid.Length - 1; i++)  //i行とその後のj行の比較なので、iはflg_valid.Length - 1まで
                 {
-                    if (flg_valid[i] & flg_valid[i + 1])
+                    for (int j = i + 1; j < flg_valid.Length; j++)  //行は深度順とは限らない
                     {
-                        double temp1 = double.Parse(dgvLL.Rows[i].Cells[2].Value.ToString());
-                        double temp2 = double.Parse(dgvLL.Rows[i + 1].Cells[2].Value.ToString());
-                        if (temp1 == temp2)
+                        if (flg_valid[i] & flg_valid[j])
                         {
-                            errormessage += "周辺地盤の深度に同じ値は入力できません。";
+                            double temp1 = double.Parse(dgvLL.Rows[i].Cells[2].Value.ToString());
+                            double temp2 = double.Parse(dgvLL.Rows[j].Cells[2].Value.ToString());
+                            if (temp1 == temp2)
+                            {
+                                errormessage += "周辺地盤の深度に同じ値は入力できません。";
+                            }
                         }
                     }
                 }

@@ -44,30 +44,30 @@ namespace seed16
             //xsが小さい順の場合
             if (xs[0] < xs[xs.Length - 1])
             {
-                //最小値以下ならば最小値を返す
+                //最小値以下ならば最小値のyを返す
                 if (x < xs[0])
                 {
-                    return xs[0];
+                    return ys[0];
                 }
 
-                //最大値以上ならば最大値を返す
+                //最大値以上ならば最大値のyを返す
                 if (x > xs[xs.Length - 1])
                 {
-                    return xs[xs.Length - 1];
+                    return ys[lm - 1];
                 }
             }
             else
             {
-                //最大値以上ならば最大値を返す
+                //最大値以上ならば最大値のyを返す
                 if (x > xs[0])
                 {
-                    return xs[0];
+                    return ys[0];
                 }
 
-                //最小値以下ならば最小値を返す
+                //最小値以下ならば最小値のyを返す
                 if (x < xs[xs.Length - 1])
                 {
-                    return xs[xs.Length - 1];
+                    return ys[lm - 1];
                 }
             }
 

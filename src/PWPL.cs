@@ -759,7 +759,7 @@ namespace seed16
             //ソート
             LLMater.Sort(new Comparison<Material>((a, b) =>
            {
-               return a.EndDepth - b.EndDepth > 0 ? 1 : -1;
+               return a.EndDepth.CompareTo(b.EndDepth);
            }));
             //厚さを更新。
             double d = 0;
@@ -780,8 +780,8 @@ namespace seed16
             }
             else
             {
-                string appdir = Path.GetDirectoryName(Application.ExecutablePath);
-                _saveFileName = appdir + "\\" + filename;
+                string cd = Directory.GetCurrentDirectory();
+                _saveFileName = cd + "\\" + filename;
                 sw = new StreamWriter(_saveFileName, false, Encoding.GetEncoding("Shift_JIS"));
             }
 

@@ -122,6 +122,8 @@ namespace seed16.Tests
             Get<DataGridView>(form, "dgvLL").Rows[0].Cells[6].Value = "120";
             Get<TextBox>(form, "txbRecordingTime").Text = "200, 100";
             Get<DataGridView>(form, "dgvLL").Rows.Add(true, 19); //追加して空のままの行
+            foreach (int depth in new[] { 5, 20, 5 }) //隣り合わない同じ深度
+                Get<DataGridView>(form, "dgvLL").Rows.Add(true, 18, depth, 0.001, 0.001, 0.3, 0, "砂質土", "礫・砂質土", 10);
 
             Assert.False(form.Check(out msg));
             Assert.Contains("初期地下水位深度には数字を入力してください。", msg);
@@ -130,6 +132,7 @@ namespace seed16.Tests
             Assert.Contains("左側の数字よりも大きな数字", msg);
             Assert.Contains("周辺地盤2行目の深度には数字を入力してください。", msg);
             Assert.Contains("周辺地盤2行目の分割数には数字を入力してください。", msg);
+            Assert.Contains("周辺地盤の深度に同じ値は入力できません。", msg);
         }
 
         [Fact]
@@ -167,6 +170,10 @@ namespace seed16.Tests
         {
             Form1 form = NewForm1();
             form.Show();
+            TextBox title = Get<TextBox>(form, "txbTitle");
+            object[] key = { Message.Create(title.Handle, 0x100, (IntPtr)Keys.X, IntPtr.Zero), Keys.Control | Keys.X }; //タイトルで切り取り
+            typeof(Control).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(title, key);
+            Assert.False(form.IsDisposed);
 
             Click(form, "tsmiClose_Click");
 

@@ -70,6 +70,20 @@ namespace seed16.Tests
             Assert.Equal(0.28, read.LLMater[1].RL0);
             Assert.Equal(12, read.LLMater[1].FC);
             Assert.Equal(2, read.LLMater[1].TypeofSaction);
+
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Dir);
+            try
+            {
+                proj.SaveProject("relative.vgd"); //相対の名前は開くときと同じフォルダに
+                var again = new PWPL();
+                again.LoadInput("relative.vgd");
+                Assert.Equal("往復", again.Title);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
         }
     }
 }
